@@ -1,0 +1,31 @@
+using System;
+using Resto.Front.Api;
+using Serilog.Core;
+using Serilog.Events;
+
+namespace Plugin.Extension.LogEventSinks
+{
+	public class IikoSink : ILogEventSink
+	{
+		private readonly IFormatProvider _formatProvider;
+
+		public IikoSink(IFormatProvider formatProvider)
+		{
+			_formatProvider = formatProvider;
+		}
+
+		public void Emit(LogEvent logEvent)
+		{
+			var str = logEvent.RenderMessage(_formatProvider);
+
+			if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+				PluginContext.Log.Error(str, logEvent.Exception);
+			else if (logEvent.Level == LogEventLevel.Error)
+				PluginContext.Log.Error(str);
+			else if (logEvent.Level == LogEventLevel.Information)
+				PluginContext.Log.Info(str);
+			else
+				PluginContext.Log.Warn(str);
+		}
+	}
+}
