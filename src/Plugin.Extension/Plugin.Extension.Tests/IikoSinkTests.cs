@@ -20,8 +20,11 @@ namespace Plugin.Extension.Tests
 			logger.Error(new InvalidOperationException("offline"), "Print failed");
 			logger.Error("Print failed");
 			logger.Debug("Cache miss");
+			logger.Warning("Paper low");
+			logger.Fatal(new InvalidOperationException("halted"), "Crashed");
 
-			Assert.Equal(new[] { "INFO Total 1,5", "ERROR Print failed offline", "ERROR Print failed", "WARN Cache miss" },
+			Assert.Equal(new[] { "INFO Total 1,5", "ERROR Print failed offline", "ERROR Print failed", "INFO Cache miss",
+				"WARN Paper low", "ERROR Crashed halted" },
 				output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries));
 		}
 	}

@@ -18,11 +18,11 @@ namespace Plugin.Extension.LogEventSinks
 		{
 			var str = logEvent.RenderMessage(_formatProvider);
 
-			if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+			if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
 				PluginContext.Log.Error(str, logEvent.Exception);
-			else if (logEvent.Level == LogEventLevel.Error)
+			else if (logEvent.Level >= LogEventLevel.Error)
 				PluginContext.Log.Error(str);
-			else if (logEvent.Level == LogEventLevel.Information)
+			else if (logEvent.Level <= LogEventLevel.Information)
 				PluginContext.Log.Info(str);
 			else
 				PluginContext.Log.Warn(str);
